@@ -183,8 +183,6 @@ namespace Cursed_Forest
                 Print("You run to the pile of wood and you start trying to push it out of the way\r\n", 40);
                 Print("You push and push but it won't budge\r\n", 40);
                 ReadKeyClear();
-                // villagepathp2 has an empty body, so the right branch returns straight back up
-                // the call chain and the program ends.
                 villagepathp2();
             }
             else if (choice == "left" || choice == "Left")
@@ -340,9 +338,12 @@ namespace Cursed_Forest
             }
         }
         /// <summary>
-        /// This method has an empty body, so reaching it returns to startvill with nothing shown.
+        /// The wood won't budge, so the fire reaches the player's animal, the rabbit, in burn.
         /// </summary>
-        public static void villagepathp2() { }
+        public static void villagepathp2()
+        {
+            burn(new Rabbit());
+        }
         // All the endings of the game
         //Easy
         public static void endingtheslothfull()
@@ -599,8 +600,7 @@ namespace Cursed_Forest
             Console.Clear();
         }
         /// <summary>
-        /// The parameter is not read; damage is applied to the static Rabbit.health. Nothing in the
-        /// code shown calls this method.
+        /// The parameter is not read; damage is applied to the static Rabbit.health.
         /// </summary>
         internal static void burn(Player player)
         {

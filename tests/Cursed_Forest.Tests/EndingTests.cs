@@ -50,6 +50,20 @@ namespace Cursed_Forest.Tests
             }
         }
 
+        public class Bullheaded
+        {
+            [Fact]
+            public void VillageRightBurnsTheRabbitThenNo()
+            {
+                var (output, exitCode) = Play.Run(Alice + "right\rkkkright\rkkno\r");
+                Assert.Contains("You are burned for 4 damage!", output);
+                Assert.Contains("You have 11 health left.", output);
+                Assert.Contains("You are a bullheaded", output);
+                Assert.Contains(Goodbye, output);
+                Assert.Equal(0, exitCode);
+            }
+        }
+
         public class Fighter
         {
             [Fact]
