@@ -114,7 +114,7 @@ namespace Cursed_Forest
             Print("Which path do you choose?\r\n", 40);
             Print("left, right, or straight?:", 40);
             // Only the exact lowercase or capitalized word matches. Anything else, including
-            // "LEFT" or extra spaces, matches no branch, so start2 returns and the program ends.
+            // "LEFT" or extra spaces, falls to the else branch, which runs start2 again.
             string choice = Console.ReadLine();
             if (choice == "left" || choice == "Left")
             {
@@ -151,6 +151,14 @@ namespace Cursed_Forest
                 ReadKeyClear();
                 startriver();
             }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                start2();
+            }
         }
         /// <summary>
         /// This is the village scene. Right goes to villagepathp2, and left leads to the fool
@@ -171,8 +179,7 @@ namespace Cursed_Forest
             Print("you look other way and see a pile of wood blocking what looks to be a door on your right\r\n", 40);
             Print("Which way do you go?\r\n", 40);
             Print("left or right?:\r\n", 40);
-            // As in start2, any answer other than these two spellings returns without choosing,
-            // which ends the run.
+            // As in start2, any answer other than these two spellings runs the scene again.
             string choice = Console.ReadLine();
             if (choice == "right" || choice == "Right")
             {
@@ -207,6 +214,14 @@ namespace Cursed_Forest
                 Thread.Sleep(5000);
                 ReadKeyClear();
                 endingthefool();
+            }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                startvill();
             }
         }
         /// <summary>
@@ -275,6 +290,14 @@ namespace Cursed_Forest
                 Thread.Sleep(5000);
                 endingthecowardly();
             }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                startcave();
+            }
         }
         /// <summary>
         /// This is the river scene. The rock leads to the fighter ending, and playing dead leads to
@@ -335,6 +358,14 @@ namespace Cursed_Forest
                 Print("Go to sleep it will be over soon\r\n", 50);
                 Thread.Sleep(5000);
                 endingtheslothfull();
+            }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                startriver();
             }
         }
         /// <summary>
@@ -444,8 +475,6 @@ namespace Cursed_Forest
             Print("You will never escape this forest\r\n", 40);
             Print("try again?\r\n", 40);
             Print("yes or no?:\r\n", 40);
-            // This ending has no else branch. Any other answer returns, the calls unwind to Main,
-            // and the program ends.
             string choice = Console.ReadLine();
             if (choice == "yes" || choice == "Yes")
             {
@@ -464,6 +493,14 @@ namespace Cursed_Forest
                 Thread.Sleep(2000);
                 Console.Clear();
                 Environment.Exit(0);
+            }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                endingthefool();
             }
         }
         public static void endingthebullheaded()
@@ -480,7 +517,6 @@ namespace Cursed_Forest
             Print("You will never escape this forest\r\n", 40);
             Print("try again?\r\n", 40);
             Print("yes or no?:\r\n", 40);
-            // Any answer other than yes or no returns here too, which ends the program.
             string choice = Console.ReadLine();
             if (choice == "yes" || choice == "Yes")
             {
@@ -499,6 +535,14 @@ namespace Cursed_Forest
                 Thread.Sleep(2000);
                 Console.Clear();
                 Environment.Exit(0);
+            }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                endingthebullheaded();
             }
         }
         //bear ending
@@ -516,8 +560,6 @@ namespace Cursed_Forest
             Print("You will never escape this forest\r\n", 40);
             Print("try again?\r\n", 40);
             Print("yes or no?:\r\n", 40);
-            // As with the other endings that have no else branch, unmatched input ends the
-            // program.
             string choice = Console.ReadLine();
             if (choice == "yes" || choice == "Yes")
             {
@@ -536,6 +578,14 @@ namespace Cursed_Forest
                 Thread.Sleep(2000);
                 Console.Clear();
                 Environment.Exit(0);
+            }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                endingthecurious();
             }
         }
         public static void endingthecowardly()
@@ -552,7 +602,6 @@ namespace Cursed_Forest
             Print("You will never escape this forest\r\n", 40);
             Print("try again?\r\n", 40);
             Print("yes or no?:\r\n", 40);
-            // Unmatched input ends the program here as well.
             string choice = Console.ReadLine();
             if (choice == "yes" || choice == "Yes")
             {
@@ -571,6 +620,14 @@ namespace Cursed_Forest
                 Thread.Sleep(2000);
                 Console.Clear();
                 Environment.Exit(0);
+            }
+            else
+            {
+                Console.Clear();
+                Print("Please choose a valid option\r\n", 40);
+                Thread.Sleep(2000);
+                Console.Clear();
+                endingthecowardly();
             }
         }
         /// <summary>
@@ -600,7 +657,7 @@ namespace Cursed_Forest
             Console.Clear();
         }
         /// <summary>
-        /// The parameter is not read; damage is applied to the static Rabbit.health.
+        /// Each round takes the fire's damage from the player's health.
         /// </summary>
         internal static void burn(Player player)
         {
@@ -612,9 +669,9 @@ namespace Cursed_Forest
             {
                 // Health is not checked, so it can reach zero or go below it. Starting from 15 it
                 // goes 11, 7, 3, and a fourth round would make it -1.
-                Rabbit.health -= fire.Damage;
+                player.health -= fire.Damage;
                 Console.WriteLine("You are burned for " + fire.Damage + " damage!");
-                Console.WriteLine("You have " + Rabbit.health + " health left.");
+                Console.WriteLine("You have " + player.health + " health left.");
                 Thread.Sleep(1000);
                 Print("It hurts\r\n", 100);
                 Print("It hurts so much\r\n", 100);

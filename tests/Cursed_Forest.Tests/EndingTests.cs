@@ -53,11 +53,11 @@ namespace Cursed_Forest.Tests
         public class Bullheaded
         {
             [Fact]
-            public void VillageRightBurnsTheRabbitThenNo()
+            public void VillageRightBurnsTheRabbitThenYesBurnsAFreshRabbit()
             {
-                var (output, exitCode) = Play.Run(Alice + "right\rkkkright\rkkno\r");
+                var (output, exitCode) = Play.Run(Alice + "right\rkkkright\rkkyes\rkkkBob\rkkkright\rkkkright\rkkno\r");
                 Assert.Contains("You are burned for 4 damage!", output);
-                Assert.Contains("You have 11 health left.", output);
+                Assert.Equal(3, output.Split("You have 11 health left.").Length);
                 Assert.Contains("You are a bullheaded", output);
                 Assert.Contains(Goodbye, output);
                 Assert.Equal(0, exitCode);
@@ -81,13 +81,16 @@ namespace Cursed_Forest.Tests
         public class Slothful
         {
             [Fact]
-            public void RiverPlayDeadThenYesRestartsWithANewName()
+            public void RiverPlayDeadThenYesRestartsAndAWrongPathAsksAgain()
             {
-                var (output, exitCode) = Play.Run(Alice + "straight\rkkplay dead\rkyes\rkkkBob\rkkkup\r");
+                var (output, exitCode) = Play.Run(Alice + "straight\rkkplay dead\rkyes\rkkkBob\rkkkup\rkkkleft\rkrun\rno\r");
                 Assert.Contains("You are a slothful", output);
                 Assert.Equal(3, output.Split("Name:").Length);
                 Assert.Contains("Hmmmmm...  Bob ahh yes", output);
-                Assert.DoesNotContain(Goodbye, output);
+                Assert.Contains("Please choose a valid option", output);
+                Assert.Equal(3, output.Split("come with me Bob").Length);
+                Assert.Contains("You are a coward", output);
+                Assert.Contains(Goodbye, output);
                 Assert.Equal(0, exitCode);
             }
         }

@@ -27,10 +27,10 @@ namespace Cursed_Forest.Tests
             play.StandardInput.Write(keys);
             play.StandardInput.Flush();
             var output = play.StandardOutput.ReadToEndAsync();
-            if (!play.WaitForExit(TimeSpan.FromMinutes(15)))
+            if (!play.WaitForExit(TimeSpan.FromMinutes(25)))
             {
                 play.Kill(true);
-                Assert.Fail("The game did not end within 15 minutes:\n" + output.Result);
+                Assert.Fail("The game did not end within 25 minutes:\n" + output.Result);
             }
             return (output.Result, play.ExitCode);
         }
