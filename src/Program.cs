@@ -10,7 +10,7 @@ using Cursed_Forest;
 class Program
 {
     /// <summary>
-    /// Nothing calls this method in the code shown, and its body is empty.
+    /// Nothing calls this method, and its body is empty.
     /// </summary>
     static void Run(string[] args)
     {
